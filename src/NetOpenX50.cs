@@ -157,4 +157,163 @@ namespace NetOpenX50
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetServiceAddress();
     }
+
+    [ComImport, Guid("B4A2781D-9A9B-4825-A571-5B5F90825176"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IPoliceTahakkuk
+    {
+        [DispId(0xd8)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        NetStrList MahsupOlustur();
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xd9)]
+        void MahsupOlustur2();
+    }
+
+    [ComImport, Guid("B4A2781D-9A9B-4825-A571-5B5F90825176"), CoClass(typeof(PoliceTahakkukClass))]
+    public interface PoliceTahakkuk : IPoliceTahakkuk { }
+
+    [ComImport, Guid("06A54263-4A2C-4A6D-B479-23F9235C5A0C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IPosAna
+    {
+        [DispId(0xc9)]
+        void PosIsle([In] bool SonAktarim);
+    }
+
+    [ComImport, Guid("06A54263-4A2C-4A6D-B479-23F9235C5A0C"), CoClass(typeof(PosAnaClass))]
+    public interface PosAna : IPosAna { }
+
+    [ComImport, Guid("8D0E26AA-29E0-4862-8048-BFD9B95446EE"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IProje
+    {
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xcc)]
+        void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
+        [DispId(0xcd)]
+        void LoadFromJson([In, MarshalAs(UnmanagedType.BStr)] string JsonStr);
+        [DispId(0xce)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string SaveToJson();
+        [DispId(0x12d)]
+        void kayitYeni();
+        [DispId(0x12e)]
+        void kayitDuzelt();
+        [DispId(0x12f)]
+        void kayitSil();
+        [DispId(0x130)]
+        bool kayitOku([In] TOkumaTipi OkumaTipi, [In, MarshalAs(UnmanagedType.BStr)] string Kisit = "");
+        [DispId(0x131)]
+        void NetsisTransaction([In] TTransactionTipi TransactionTipi);
+        [DispId(0x132)]
+        void NetsisLog([In, MarshalAs(UnmanagedType.BStr)] string Aciklama);
+        [DispId(0x133)]
+        int getirAktifNDS([In] TNDSTip NDSTip);
+        [DispId(310)]
+        void BeginIPSBlockData();
+        [DispId(0x137)]
+        void EndIPSBlockData();
+    }
+
+    [ComImport, Guid("8D0E26AA-29E0-4862-8048-BFD9B95446EE"), CoClass(typeof(ProjeClass))]
+    public interface Proje : IProje { }
+
+    [ComImport, Guid("C64B28FD-B5A5-4D7E-8826-EBAE9883F6F1"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IProsesKontrol
+    {
+        [DispId(0xd1)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string YeniKontrolNoUret();
+        [DispId(210)]
+        void BelgeGetir([In, MarshalAs(UnmanagedType.BStr)] string KontrolNo);
+        [DispId(0xd3)]
+        void BelgeSil();
+        [DispId(0xd4)]
+        void BelgeKaydet();
+        [DispId(0xd5)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ProsesKontrolOlcum OlcumYeni([In, MarshalAs(UnmanagedType.BStr)] string OlcumKodu);
+        [DispId(0xd6)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ProsesKontrolOlcum OlcumGetir([In] int Index);
+        [DispId(0xd7)]
+        void OlcumSil([In] int Index);
+    }
+
+    [ComImport, Guid("C64B28FD-B5A5-4D7E-8826-EBAE9883F6F1"), CoClass(typeof(ProsesKontrolClass))]
+    public interface ProsesKontrol : IProsesKontrol { }
+
+    [ComImport, Guid("F3B3608D-DA61-426E-AAFB-D70080A2C9F5"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IReceteKaydiKilitleme
+    {
+        [DispId(0xcd)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        BelgeKilitlemeSeciliKullanici SeciliKullaniciGetir([In] int Index);
+        [DispId(0xce)]
+        int SeciliKullaniciEkle([In, MarshalAs(UnmanagedType.BStr)] string KullaniciAdi);
+        [DispId(0xcb)]
+        bool Kaydet();
+        [DispId(0xcf)]
+        void KayitGetir();
+        [DispId(0xd0)]
+        void SeciliKullaniciSil([In, MarshalAs(UnmanagedType.BStr)] string KullaniciAdi);
+        [DispId(0xd1)]
+        void SeciliKullaniciSilByIndex([In] int Index);
+    }
+
+    [ComImport, Guid("F3B3608D-DA61-426E-AAFB-D70080A2C9F5"), CoClass(typeof(ReceteKaydiKilitlemeClass))]
+    public interface ReceteKaydiKilitleme : IReceteKaydiKilitleme { }
+
+    [ComImport, Guid("702A1F58-450E-46D5-B806-F10E3D55AEAC"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IRecetedenIsemri
+    {
+        [DispId(0xcf)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        RecetedenIsemriSecimList IsemriSecimListHazirla();
+        [DispId(0xd0)]
+        void IsemriSecimListtenIsemirleriniOlustur();
+    }
+
+    [ComImport, Guid("702A1F58-450E-46D5-B806-F10E3D55AEAC"), CoClass(typeof(RecetedenIsemriClass))]
+    public interface RecetedenIsemri : IRecetedenIsemri { }
+
+    [ComImport, Guid("F002986A-29BF-499B-9947-97F81570768D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IRecetedenIsemriSecimList
+    {
+        [DispId(0xca)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        RecetedenIsemriSecim Get([In] int Index);
+    }
+
+    [ComImport, Guid("F002986A-29BF-499B-9947-97F81570768D"), CoClass(typeof(RecetedenIsemriSecimListClass))]
+    public interface RecetedenIsemriSecimList : IRecetedenIsemriSecimList { }
+
+    [ComImport, Guid("BED0FCC4-DF8E-464F-A8CF-62CD1C0BF67E"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IRestServiceManager
+    {
+        [DispId(0xc9)]
+        bool StartService();
+        [DispId(0xca)]
+        void KillService();
+        [DispId(0xcc)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetServiceAddress();
+    }
+
+    [ComImport, Guid("BED0FCC4-DF8E-464F-A8CF-62CD1C0BF67E"), CoClass(typeof(RestServiceManagerClass))]
+    public interface RestServiceManager : IRestServiceManager { }
+
+    [ComImport, Guid("DAC3CCD6-632B-43B1-9B7E-72C8477957F1"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface NetStrList { }
+
+    [ComImport, Guid("45D6E87F-1F4F-4BFA-A749-7AF2D7528AC9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ProsesKontrolOlcum { }
+
+    [ComImport, Guid("6C33531F-C526-4685-A685-BF849A183DBE"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface BelgeKilitlemeSeciliKullanici { }
+
+    [ComImport, Guid("66D4720C-A1DA-42DF-848B-A0F693A65F51"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface RecetedenIsemriSecim { }
+
+    public enum TOkumaTipi { otIlk, otOnceki, otSonraki, otSon, otKisitli }
+
+    public enum TTransactionTipi { ttBasla, ttOnayla, ttGeriAl }
+
+    public enum TNDSTip { ndsMiktar, ndsTutar, ndsDovizTutar, ndsKur }
 }
