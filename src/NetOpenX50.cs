@@ -65,10 +65,7 @@ namespace NetOpenX50
         public virtual extern void NetsisLog([In, MarshalAs(UnmanagedType.BStr)] string Aciklama);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x133)]
         public virtual extern int getirAktifNDS([In] TNDSTip NDSTip);
-        /// <summary>
-        /// 310 is decimal. It equals 0x136, so it belongs to the same run as the hex ids around it.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(310)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x136)]
         public virtual extern void BeginIPSBlockData();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x137)]
         public virtual extern void EndIPSBlockData();
@@ -80,10 +77,7 @@ namespace NetOpenX50
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xd1)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string YeniKontrolNoUret();
-        /// <summary>
-        /// 210 is decimal. It equals 0xd2, between 0xd1 and 0xd3.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(210)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xd2)]
         public virtual extern void BelgeGetir([In, MarshalAs(UnmanagedType.BStr)] string KontrolNo);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xd3)]
         public virtual extern void BelgeSil();
@@ -205,7 +199,7 @@ namespace NetOpenX50
         void NetsisLog([In, MarshalAs(UnmanagedType.BStr)] string Aciklama);
         [DispId(0x133)]
         int getirAktifNDS([In] TNDSTip NDSTip);
-        [DispId(310)]
+        [DispId(0x136)]
         void BeginIPSBlockData();
         [DispId(0x137)]
         void EndIPSBlockData();
@@ -220,7 +214,7 @@ namespace NetOpenX50
         [DispId(0xd1)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string YeniKontrolNoUret();
-        [DispId(210)]
+        [DispId(0xd2)]
         void BelgeGetir([In, MarshalAs(UnmanagedType.BStr)] string KontrolNo);
         [DispId(0xd3)]
         void BelgeSil();
